@@ -481,14 +481,14 @@ namespace BBQ
             // A new Random is seeded from the clock on each call, so calls very close together can
             // repeat the same draw.
             Random r = new Random();
-            Module1.de = Module1.cq;
+            Module1.dc = Module1.cq;
             // Draws until the result differs from Module1.cq, so the pick is one of the other
             // three players. Next's upper bound is exclusive, so results are 0 to 3. The loop only
             // ends if cq is itself between 0 and 3.
             do
             {
-                Module1.de = r.Next(0, 4);
-            } while (Module1.de == Module1.cq);
+                Module1.dc = r.Next(0, 4);
+            } while (Module1.dc == Module1.cq);
             ButtonClear();
             StageChange();
         }
