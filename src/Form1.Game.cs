@@ -124,7 +124,7 @@ namespace BBQ
                 StageComent(p == 0 ? "フィールドの効果 : 対象のプレイヤーを選んでください" : Pn(p) + " : フィールドの効果", 9);
                 return;
             }
-            if (Val(p, 3, 0) > 0 && Module1.sn[p, 3] == "Steal")
+            if (Has(p, "Steal"))
             {
                 Steal(p, Module1.setg[p], (int)Module1.sv[p, 3], Module1.sek[p]);
             }
@@ -213,7 +213,7 @@ namespace BBQ
             {
                 if (k != p && Module1.ppos[k] == Module1.ppos[p] && (o < 0 || k == Module1.key)) { o = k; }
             }
-            if (o < 0 && Val(p, 3, 0) > 0 && Module1.sn[p, 3] == "RangeUp") { o = Module1.setg[p]; }
+            if (o < 0 && Has(p, "RangeUp")) { o = Module1.setg[p]; }
             if (o >= 0) { Fight(p, o, 10); }
             else { StageComent("", 10); }
         }
@@ -260,8 +260,7 @@ namespace BBQ
         private void TurnEnd()
         {
             int p = Module1.cq;
-            string ue = Val(p, 4, 0) > 0 ? Module1.sn[p, 4] : "";
-            int g = ue == "Grow" ? 20 : ue == "SuperGrow" || ue == "Hero" ? 30 : 10;
+            int g = Has(p, "Grow") ? 20 : Has(p, "SuperGrow") || Has(p, "Hero") ? 30 : 10;
             Module1.pexp[p] += Has(p, "NoGrow") ? 0 : g;
             if (Module1.pexp[p] >= 100)
             {
@@ -294,9 +293,14 @@ namespace BBQ
             return Module1.st[p, k] > 0 ? Module1.sv[p, k] : none;
         }
 
+        // SE, UE, DE のどれかが name
         private bool Has(int p, string name)
         {
-            return Module1.st[p, 4] > 0 && Module1.sn[p, 4] == name || Module1.st[p, 5] > 0 && Module1.sn[p, 5] == name;
+            for (int k = 3; k < 6; k++)
+            {
+                if (Module1.st[p, k] > 0 && Module1.sn[p, k] == name) { return true; }
+            }
+            return false;
         }
 
         private void Sts(int p, int k, string name, double v, int t)
@@ -318,8 +322,7 @@ namespace BBQ
 
         private int Att(int p)
         {
-            string ue = Val(p, 4, 0) > 0 ? Module1.sn[p, 4] : "";
-            double a = 20 * (ue == "Power" ? 1.5 : ue == "SuperPower" || ue == "Hero" ? 2 : 1);
+            double a = 20 * (Has(p, "Power") ? 1.5 : Has(p, "SuperPower") || Has(p, "Hero") ? 2 : 1);
             return (int)(a * (Has(p, "Freeze") ? 0.75 : Has(p, "SuperFreeze") ? 0.5 : 1));
         }
 
