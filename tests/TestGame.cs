@@ -32,7 +32,7 @@ namespace BBQ.Tests
 
         public object Call(string name, params object[] args)
         {
-            MethodInfo m = typeof(Form1).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            MethodInfo m = typeof(Form1).GetMethod(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
             try { return m.Invoke(F, args); }
             catch (TargetInvocationException e) { throw e.InnerException; }
         }
