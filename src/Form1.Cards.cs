@@ -63,7 +63,8 @@ namespace BBQ
 
         private void HandEnter(int slot)
         {
-            if (Module1.cw != 0 && slot < Module1.phand[0].Count) { CardDisplay(Module1.phand[0][slot]); }
+            // 9, 16, 19 では使用中のカードを表示したままにする
+            if (Module1.cw == 2 && slot < Module1.phand[0].Count) { CardDisplay(Module1.phand[0][slot]); }
         }
 
         private void HandClick(int slot)
@@ -127,7 +128,7 @@ namespace BBQ
         {
             int c = Module1.dk;
             bool mine = Module1.cq == 0;
-            if (Module1.owed > 0) { StageComent(mine ? "コストとして捨てるカードを選んでください (残り" + Module1.owed + "枚)" : Pn(Module1.cq) + " : " + cardname[c], 19); }
+            if (Module1.owed > 0) { StageComent(mine ? "コストとして捨てるカード (残り" + Module1.owed + "枚)" : Pn(Module1.cq) + " : " + cardname[c], 19); }
             else if (NeedTarget(c)) { StageComent(mine ? "対象のプレイヤーを選んでください" : Pn(Module1.cq) + " : " + cardname[c], 9); }
             else if (NeedSquare(c)) { StageComent(mine ? "トラップを置くマスを選んでください" : Pn(Module1.cq) + " : " + cardname[c], 16); }
             else { CardUse(); }

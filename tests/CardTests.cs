@@ -4,14 +4,10 @@ namespace BBQ.Tests
     using System.Linq;
     using System.Windows.Forms;
     using Xunit;
+    using static TestGame;
 
     public class CardTests
     {
-        private static void Sts(int p, int k, string name, double v, int t)
-        {
-            Module1.sn[p, k] = name; Module1.sv[p, k] = v; Module1.st[p, k] = t;
-        }
-
         /// <summary>A started game at 1P's card choice with a clean board and the given hand.</summary>
         private static TestGame Game(params int[] hand)
         {

@@ -2,15 +2,11 @@ namespace BBQ.Tests
 {
     using System.Linq;
     using Xunit;
+    using static TestGame;
 
     /// <summary>The effect rules, one test a kind of effect, worked through CardPlayer and Module1.</summary>
     public class EffectTests
     {
-        private static void Sts(int p, int k, string name, double v, int t)
-        {
-            Module1.sn[p, k] = name; Module1.sv[p, k] = v; Module1.st[p, k] = t;
-        }
-
         private static TestGame Game()
         {
             TestGame g = new TestGame();

@@ -4,14 +4,10 @@ namespace BBQ.Tests
     using System.Linq;
     using System.Windows.Forms;
     using Xunit;
+    using static TestGame;
 
     public class GameTests
     {
-        private static void Sts(int p, int k, string name, double v, int t)
-        {
-            Module1.sn[p, k] = name; Module1.sv[p, k] = v; Module1.st[p, k] = t;
-        }
-
         // Push Start : 4人がマス0, 別々のキャラクター, 手札3枚, フィールド100, 鍵, パネル, タイマー, 1P から
         [Fact]
         public void PushStartSetsUpFourPlayers()

@@ -75,13 +75,20 @@ namespace BBQ.Tests
             TickUntil(() => Module1.cw == 2);
         }
 
-        /// <summary>Sets 1P's hand and clears every status, trap and pending move.</summary>
+        /// <summary>Sets status slot k (0 DP, 1 DD, 2 CP, 3 SE, 4 UE, 5 DE) of player p.</summary>
+        public static void Sts(int p, int k, string name, double v, int t)
+        {
+            Module1.sn[p, k] = name; Module1.sv[p, k] = v; Module1.st[p, k] = t;
+        }
+
+        /// <summary>Sets player p's hand.</summary>
         public void Hand(int p, params int[] cards)
         {
             Module1.phand[p].Clear();
             Module1.phand[p].AddRange(cards);
         }
 
+        /// <summary>Clears every status, trap, pending move and fixed move.</summary>
         public void Clean()
         {
             for (int p = 0; p < 4; p++)
