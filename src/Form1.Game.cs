@@ -62,7 +62,7 @@ namespace BBQ
                 case 1: if (w >= 5) { StageChange(); } break;
                 case 2: if (com && w >= 10) { ComPlay(); } break;
                 case 3: if (w >= 10) { StageChange(); } break;
-                case 4: if (com && w >= 5) { Roll(); } break;
+                case 4: if (com) { Roll(); } break;
                 case 5: if (w >= 10) { StageChange(); } break;
                 case 6: if (w % 3 == 0) { Step(); } break;
                 case 7: if (w % 6 == 0) { Hit(); } break;
@@ -375,6 +375,7 @@ namespace BBQ
             Label[] hp = { PHP1, PHP2, PHP3, PHP4 };
             Label[] att = { PATT1, PATT2, PATT3, PATT4 };
             PictureBox[] exp = { EXP1, EXP2, EXP3, EXP4 };
+            PictureBox[] mexp = { MEXP1, MEXP2, MEXP3, MEXP4 };
             Label[] nd = { nowdice1, nowdice2, nowdice3, nowdice4 };
             for (int p = 0; p < 4; p++)
             {
@@ -382,7 +383,7 @@ namespace BBQ
                 pic[p].Image = bmapplayeraction[Module1.pchar[p] * 4];
                 hp[p].Text = Module1.php[p].ToString();
                 att[p].Text = Att(p).ToString();
-                exp[p].Width = Module1.pexp[p];
+                exp[p].Width = mexp[p].Width * Module1.pexp[p] / 100;
                 nd[p].Text = (p == Module1.cq && Module1.cw == 6 ? Module1.mleft : Module1.pmove[p]).ToString();
             }
             PCard1.Text = Module1.phand[0].Count.ToString();
