@@ -175,7 +175,7 @@ namespace BBQ.Tests
             }
         }
 
-        // フィールド : 1位 / 最下位 / 1/4 の対象, 使用者は受けない・必ず受ける・別の効果
+        // フィールド : 1位 / 最下位 (同じ位置なら全員) / 1/4 の対象, 使用者は受けない・必ず受ける・別の効果
         [Fact]
         public void FieldsChooseWhoTheyActOn()
         {
@@ -183,9 +183,13 @@ namespace BBQ.Tests
             {
                 Module1.ppos[0] = 30; Module1.ppos[1] = 30; Module1.ppos[2] = 10; Module1.ppos[3] = 5;
                 Module1.field = 107;
+                Module1.cs = 3;
+                for (int p = 0; p < 4; p++) { g.Call("FieldAct", p); }
+                Assert.Equal(new[] { "SuperFreeze", "SuperFreeze", null, null }, Enumerable.Range(0, 4).Select(p => Module1.sn[p, 5]));
+                Module1.field = 105;
                 Module1.cs = 1;
                 for (int p = 0; p < 4; p++) { g.Call("FieldAct", p); }
-                Assert.Equal(new[] { "SuperFreeze", null, null, null }, Enumerable.Range(0, 4).Select(p => Module1.sn[p, 5]));
+                Assert.Equal(new[] { "Freeze", "SuperFreeze", "Freeze", "Freeze" }, Enumerable.Range(0, 4).Select(p => Module1.sn[p, 5]));
                 Module1.field = 110;
                 Module1.cs = 3;
                 for (int p = 0; p < 4; p++) { g.Call("FieldAct", p); }

@@ -289,19 +289,6 @@ namespace BBQ.Tests
             }
         }
 
-        // 順位 : 1位と最下位, 同じ位置なら全員
-        [Fact]
-        public void PlaceCountsTies()
-        {
-            using (TestGame g = new TestGame())
-            {
-                g.Start();
-                Module1.ppos[0] = 10; Module1.ppos[1] = 10; Module1.ppos[2] = 3; Module1.ppos[3] = 3;
-                Assert.Equal(new[] { true, true, false, false }, Enumerable.Range(0, 4).Select(p => (bool)g.Call("IsFirst", p)));
-                Assert.Equal(new[] { false, false, true, true }, Enumerable.Range(0, 4).Select(p => (bool)g.Call("IsLast", p)));
-            }
-        }
-
         // タイトルに戻る : ゲームを止めてタイトル画面
         [Fact]
         public void BackToTitleStopsTheGame()
