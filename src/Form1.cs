@@ -346,6 +346,7 @@ namespace BBQ
                         BigBotton.Visible = true;
                     }
                     BigBotton.Text = "Push Start!";
+                    Buttons();
 
                     // Stops the map timer so no animation tick runs on the title screen.
                     MapChange.Enabled = false;

@@ -301,6 +301,7 @@ namespace BBQ.Tests
                 Assert.False(g.Get<Timer>("MapChange").Enabled);
                 Assert.False(g.Get<Control>("PStatus1").Visible);
                 Assert.True(g.Get<Button>("BigBotton").Visible);
+                Assert.True(g.Get<Button>("BigBotton").Width > g.Get<Button>("CLBotton").Width);
                 Assert.False(g.Get<PictureBox>("nowCard1").Visible);
             }
         }
