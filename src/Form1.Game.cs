@@ -447,10 +447,6 @@ namespace BBQ
             {
                 g.DrawImage(bmapallow[q * 8 + f / 2 % 8], Cell(Math.Max(0, Math.Min(goal, Module1.ppos[q] + Module1.mleft))));
             }
-            if (q == 0 && (Module1.cw == 9 || Module1.cw == 16) && msq >= 0)
-            {
-                g.DrawImage(bmapallow[f / 2 % 8], Cell(msq));
-            }
             for (int p = 0; p < 4; p++)
             {
                 Point c = Piece(p);
@@ -460,6 +456,10 @@ namespace BBQ
                     int i = Array.IndexOf(statusname, Module1.sn[p, k]);
                     if (Module1.st[p, k] > 0 && i >= 0) { g.DrawImage(bmapplayereffect[(i * 8 + f / 2 % 8) % 136], c); }
                 }
+            }
+            if (q == 0 && (Module1.cw == 9 || Module1.cw == 16) && msq >= 0)
+            {
+                g.DrawImage(bmapallow[f / 2 % 8], Cell(msq));
             }
             if (Module1.cw == 3)
             {
