@@ -155,12 +155,11 @@ namespace BBQ
             }
             else
             {
-                string bad = Module1.st[p, 5] > 0 ? Module1.sn[p, 5] : "";
                 int v = 0;
-                if (!(bad == "Paralyze" || bad == "Confuse" && Module1.dice <= 3 || bad == "SuperConfuse" && Module1.dice <= 4))
+                if (!(Has(p, "Paralyze") || Has(p, "Confuse") && Module1.dice <= 3 || Has(p, "SuperConfuse") && Module1.dice <= 4))
                 {
                     double dp = Val(p, 0, 0), dd = Val(p, 1, 1);
-                    if (bad == "Sick") { dp = Math.Min(dp, 0); dd = Math.Min(dd, 1); }
+                    if (Has(p, "Sick")) { dp = Math.Min(dp, 0); dd = Math.Min(dd, 1); }
                     v = (int)((Module1.dice + dp) * dd);
                 }
                 m = v + Module1.pmove[p] + (Module1.key == p ? 1 : 0);
@@ -243,7 +242,7 @@ namespace BBQ
         {
             int a = Module1.ba, b = Module1.bb;
             int win = Module1.php[a] > 0 ? a : b, lose = win == a ? b : a;
-            if (!(Has(lose, "Guard") || Has(lose, "Hero")))
+            if (!Has(lose, "Guard"))
             {
                 Module1.ppos[lose] = Math.Max(0, Module1.ppos[lose] - 10);
                 if (Module1.key == lose)
@@ -260,7 +259,7 @@ namespace BBQ
         private void TurnEnd()
         {
             int p = Module1.cq;
-            int g = Has(p, "Grow") ? 20 : Has(p, "SuperGrow") || Has(p, "Hero") ? 30 : 10;
+            int g = Has(p, "Grow") ? 20 : Has(p, "SuperGrow") ? 30 : 10;
             Module1.pexp[p] += Has(p, "NoGrow") ? 0 : g;
             if (Module1.pexp[p] >= 100)
             {
@@ -293,12 +292,13 @@ namespace BBQ
             return Module1.st[p, k] > 0 ? Module1.sv[p, k] : none;
         }
 
-        // SE, UE, DE のどれかが name
+        // SE, UE, DE のどれかが name。Hero (能力超アップ) は SuperPower, SuperGrow, Guard を兼ねる
         private bool Has(int p, string name)
         {
+            bool hero = name == "SuperPower" || name == "SuperGrow" || name == "Guard";
             for (int k = 3; k < 6; k++)
             {
-                if (Module1.st[p, k] > 0 && Module1.sn[p, k] == name) { return true; }
+                if (Module1.st[p, k] > 0 && (Module1.sn[p, k] == name || hero && Module1.sn[p, k] == "Hero")) { return true; }
             }
             return false;
         }
@@ -322,7 +322,7 @@ namespace BBQ
 
         private int Att(int p)
         {
-            double a = 20 * (Has(p, "Power") ? 1.5 : Has(p, "SuperPower") || Has(p, "Hero") ? 2 : 1);
+            double a = 20 * (Has(p, "Power") ? 1.5 : Has(p, "SuperPower") ? 2 : 1);
             return (int)(a * (Has(p, "Freeze") ? 0.75 : Has(p, "SuperFreeze") ? 0.5 : 1));
         }
 
