@@ -265,6 +265,7 @@ namespace BBQ
                 for (ii = 0; ii < 6; ii++)
                 {
                     if (bmap[ii] != null) { bmap[ii].Dispose(); }
+                    if (bmapdice[ii] != null) { bmapdice[ii].Dispose(); }
                 }
                 for (ii = 0; ii < 24; ii++)
                 {
@@ -279,9 +280,13 @@ namespace BBQ
                 {
                     if (bmapcard[ii] != null) { bmapcard[ii].Dispose(); }
                 }
-                for (ii = 0; ii < 120; ii++)
+                for (ii = 0; ii < 190; ii++)
                 {
                     if (bmapcardeffect[ii] != null) { bmapcardeffect[ii].Dispose(); }
+                }
+                for (ii = 0; ii < 10; ii++)
+                {
+                    if (bmapcf[ii] != null) { bmapcf[ii].Dispose(); }
                 }
                 for (ii = 0; ii < 32; ii++)
                 {
