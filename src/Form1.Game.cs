@@ -361,6 +361,7 @@ namespace BBQ
                         g.DrawImage(bmapcard[c], 0, 0, 38, 54);
                         g.DrawImage(bmapcardframe[CardType(c)], 0, 0, 38, 54);
                     }
+                    if (slot[k].Image != null) { slot[k].Image.Dispose(); }
                     slot[k].Image = bm;
                     slot[k].Tag = c;
                 }
