@@ -308,7 +308,6 @@ namespace BBQ
         private void FReset()
             {
                     FieldDisplay(100);
-                    bool tmp = true;
 
                     // With cw at 0, Form1_SizeChanged no longer restarts the timer or music after
                     // a restore.
@@ -317,31 +316,31 @@ namespace BBQ
                     MainExp.Text = "";
                     SoundStop(BGMStr);
 
-                    if (PStatus1.Visible == tmp)
+                    if (PStatus1.Visible)
                     {
                         PStatus1.Visible = false;
                     }
-                    if (PStatus2.Visible == tmp)
+                    if (PStatus2.Visible)
                     {
                         PStatus2.Visible = false;
                     }
-                    if (PStatus3.Visible == tmp)
+                    if (PStatus3.Visible)
                     {
                         PStatus3.Visible = false;
                     }
-                    if (PStatus4.Visible == tmp)
+                    if (PStatus4.Visible)
                     {
                         PStatus4.Visible = false;
                     }
-                    if (FStatus.Visible == tmp)
+                    if (FStatus.Visible)
                     {
                         FStatus.Visible = false;
                     }
-                    if (KStatus.Visible == tmp)
+                    if (KStatus.Visible)
                     {
                         KStatus.Visible = false;
                     }
-                    if (CStatus.Visible == tmp)
+                    if (CStatus.Visible)
                     {
                         CStatus.Visible = false;
                     }
@@ -514,33 +513,31 @@ namespace BBQ
         /// </summary>
         private void ButtonClear()
         {
-            bool tmp = true;
-            
-            if (BigBotton.Visible == tmp)
+            if (BigBotton.Visible)
             {
                 BigBotton.Visible = false;
             }
-            if (CLBotton.Visible == tmp)
+            if (CLBotton.Visible)
             {
                 CLBotton.Visible = false;
             }
-            if (nowCard1.Visible == tmp)
+            if (nowCard1.Visible)
             {
                 nowCard1.Visible = false;
             }
-            if (nowCard2.Visible == tmp)
+            if (nowCard2.Visible)
             {
                 nowCard2.Visible = false;
             }
-            if (nowCard3.Visible == tmp)
+            if (nowCard3.Visible)
             {
                 nowCard3.Visible = false;
             }
-            if (nowCard4.Visible == tmp)
+            if (nowCard4.Visible)
             {
                 nowCard4.Visible = false;
             }
-            if (nowCard5.Visible == tmp)
+            if (nowCard5.Visible)
             {
                 nowCard5.Visible = false;
             }
