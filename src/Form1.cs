@@ -48,7 +48,7 @@ namespace BBQ
              // The card index is the position in this array, and cardexp, bmapcard and CardList
              // follow the same order. Inserting or moving an entry shifts every later card,
              // including the field cards that FieldDisplay reads by fixed offset.
-             string[] cn = new string[150] { "ハズレ", "ワイルドジャンプ", "ラビットステップ", "チーターダッシュ", "ウィンドターボ",
+             cardname = new string[150] { "ハズレ", "ワイルドジャンプ", "ラビットステップ", "チーターダッシュ", "ウィンドターボ",
                 "エアウォーク", "逃げ足", "テンションアップ", "アイアンガード", "体温上昇", "パワーチャージ", "グローサプリ", "ロックオン",
                 "ラッキーブースト", "ドローアップ", "天使の手", "ショートワープ", "フラッシュダッシュ", "ジェットタービン", "ホバー走法",
                 "いただきダッシュ", "運命の一瞬", "ハイテンションモード", "スーパーガード", "天使の加護", "透明化", "ヒートアップ", "成長への道",
@@ -74,12 +74,10 @@ namespace BBQ
 
              int bb;
 
-             cardname = cn;
-
-             // Must stay parallel to cn: entry i describes card i. The 150 sizes are checked by
+             // Must stay parallel to cardname: entry i describes card i. The 150 sizes are checked by
              // the compiler against the initializer, so a missing string fails the build rather
              // than shifting text.
-             string[] ce = new string[150] { "何も起こらない。", "このターン、必ず4マス進む。", "このターン、移動数＋3。", "このターン、移動数＋4。",
+             cardexp = new string[150] { "何も起こらない。", "このターン、必ず4マス進む。", "このターン、移動数＋3。", "このターン、移動数＋4。",
                 "2ターンの間、ダイス目＋2。", "4ターンの間、ダイス目＋1。", "このターン、相手プレイヤー全員の移動数－1、自分の移動数＋3。",
                 "このターン、ダイス目1.5倍。", "3ターンの間、自分を防御状態(戦闘で負けてもバックせず、鍵も奪われない)にする。", "3ターンの間、自分を強化状態(ATTが上昇)にする。",
                 "このターン、自分を超強化状態(ATTが大幅アップ)にする。", "3ターンの間、自分を成長状態(ボーナスゲージの上昇促進)にする。", 
@@ -147,103 +145,81 @@ namespace BBQ
                 "選択した相手と場所を入れ替える。", "2ターンの間、相手全員に病気状態(ダイス目の上昇･倍増効果を受けない)を与え、自分に回復状態(バットステータスを自動回復)を与える。", "相手全員に、次のターンまで老化状態(ボーナスゲージが上昇しない)とダイス目－1倍を与える。",
                 "このターン、必ず15マス進む。", "3ターンの間、能力が凄くアップする。" };
 
-             cardexp = ce;
-
              //マス
-            Bitmap[] bmb = new Bitmap[6];
+            bmap = new Bitmap[6];
             for (bb = 0; bb < 6; bb++)
             {
                 // Each image is copied out of its ImageList at the list's ImageSize, so the
                 // ImageList setting decides the drawn size.
-                Size si = MapMas.ImageSize;
-                bmb[bb] = new Bitmap(MapMas.Images[bb], si);
+                bmap[bb] = new Bitmap(MapMas.Images[bb], MapMas.ImageSize);
                 // MakeTransparent with no argument makes the colour of the bottom-left pixel
                 // transparent.
-                bmb[bb].MakeTransparent();
+                bmap[bb].MakeTransparent();
             }
-            bmap = bmb;
             //戦闘フレーム
-            Bitmap[] bmc = new Bitmap[10];
+            bmapcf = new Bitmap[10];
             for (bb = 0; bb < 10; bb++)
             {
-                Size si = CFAni.ImageSize;
-                bmc[bb] = new Bitmap(CFAni.Images[bb], si);
-                bmc[bb].MakeTransparent();
+                bmapcf[bb] = new Bitmap(CFAni.Images[bb], CFAni.ImageSize);
+                bmapcf[bb].MakeTransparent();
             }
-            bmapcf = bmc;
             //戦闘背景
               bmapbattlefield =new Bitmap(BF.Image, 250, 150);
             //プレイヤー行動
-            Bitmap[] bmd = new Bitmap[24];
+            bmapplayer = new Bitmap[24];
             for (bb = 0; bb < 24; bb++)
             {
-                Size si = MapPlayer.ImageSize;
-                bmd[bb] = new Bitmap(MapPlayer.Images[bb], si);
-                bmd[bb].MakeTransparent();
+                bmapplayer[bb] = new Bitmap(MapPlayer.Images[bb], MapPlayer.ImageSize);
+                bmapplayer[bb].MakeTransparent();
             }
-            bmapplayer = bmd;
             //プレイヤー表示用
-            Bitmap[] bme = new Bitmap[24];
+            bmapplayeraction = new Bitmap[24];
             for (bb = 0; bb < 24; bb++)
             {
-                Size si = PlayerAction.ImageSize;
-                bme[bb] = new Bitmap(PlayerAction.Images[bb], si);
-                bme[bb].MakeTransparent();
+                bmapplayeraction[bb] = new Bitmap(PlayerAction.Images[bb], PlayerAction.ImageSize);
+                bmapplayeraction[bb].MakeTransparent();
             }
-            bmapplayeraction = bme;
 
             //プレイヤーエフェクト
-            Bitmap[] bmf = new Bitmap[136];
+            bmapplayereffect = new Bitmap[136];
             for (bb = 0; bb < 136; bb++)
             {
-                Size si = MapPlayerEffect.ImageSize;
-                bmf[bb] = new Bitmap(MapPlayerEffect.Images[bb], si);
-                bmf[bb].MakeTransparent();
+                bmapplayereffect[bb] = new Bitmap(MapPlayerEffect.Images[bb], MapPlayerEffect.ImageSize);
+                bmapplayereffect[bb].MakeTransparent();
             }
-            bmapplayereffect = bmf;
             //カード
-            Bitmap[] bmg = new Bitmap[151];
+            bmapcard = new Bitmap[151];
             for (bb = 0; bb < 151; bb++)
             {
-                Size si = CardList.ImageSize;
-                bmg[bb] = new Bitmap(CardList.Images[bb], si);
+                bmapcard[bb] = new Bitmap(CardList.Images[bb], CardList.ImageSize);
             }
-            bmapcard = bmg;
             //カードエフェクト
-            Bitmap[] bmh = new Bitmap[190];
+            bmapcardeffect = new Bitmap[190];
             for (bb = 0; bb < 190; bb++)
             {
-                Size si = MapCardEffect.ImageSize;
-                bmh[bb] = new Bitmap(MapCardEffect.Images[bb], si);
-                bmh[bb].MakeTransparent();
+                bmapcardeffect[bb] = new Bitmap(MapCardEffect.Images[bb], MapCardEffect.ImageSize);
+                bmapcardeffect[bb].MakeTransparent();
             }
-            bmapcardeffect = bmh;
             //移動先
-            Bitmap[] bmi = new Bitmap[32];
+            bmapallow = new Bitmap[32];
             for (bb = 0; bb < 32; bb++)
             {
-                Size si = MapAllow.ImageSize;
-                bmi[bb] = new Bitmap(MapAllow.Images[bb], si);
-                bmi[bb].MakeTransparent();
+                bmapallow[bb] = new Bitmap(MapAllow.Images[bb], MapAllow.ImageSize);
+                bmapallow[bb].MakeTransparent();
             }
-            bmapallow = bmi;
             //カードフレーム
-            Bitmap[] bmk = new Bitmap[4];
+            bmapcardframe = new Bitmap[4];
             for (bb = 0; bb < 4; bb++)
             {
-                Size si = MapCardFrame.ImageSize;
-                bmk[bb] = new Bitmap(MapCardFrame.Images[bb], si);
+                bmapcardframe[bb] = new Bitmap(MapCardFrame.Images[bb], MapCardFrame.ImageSize);
             }
-            bmapcardframe = bmk;
             //サイコロ
-            Bitmap[] bml = new Bitmap[6];
+            bmapdice = new Bitmap[6];
             for (bb = 0; bb < 6; bb++)
             {
-                Size si = MapDice.ImageSize;
-                bml[bb] = new Bitmap(MapDice.Images[bb], si);
-                bml[bb].MakeTransparent();
+                bmapdice[bb] = new Bitmap(MapDice.Images[bb], MapDice.ImageSize);
+                bmapdice[bb].MakeTransparent();
             }
-            bmapdice = bml;
 
             // SoundStop and SoundBGM elsewhere in this class use BGMStr as the current background
             // track name, so it must be set before sound starts.
